@@ -3,6 +3,8 @@ using UnityEngine.SceneManagement;
 
 public partial class RestartButton : MonoBehaviour
 {
+    public KeyCode keyRestart = KeyCode.R;
+
     void Update()
     {
         // GetKey is true every frame the key is held, so the scene reloads again on each frame

@@ -3,6 +3,10 @@ using UnityEngine.SceneManagement;
 
 public partial class playerControlVelocity : MonoBehaviour
 {
+    public Vector3 v3Force = new Vector3(1, 0, 0);
+    public KeyCode keyPositive = KeyCode.D;
+    public KeyCode keyNegative = KeyCode.A;
+
     void FixedUpdate()
     {
         if (Input.GetKey(keyPositive))

@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class playerVelocity : MonoBehaviour
 {
+    public Vector3 v3Force = new Vector3(0, 0, 1);
+
     void FixedUpdate()
     {
         Rigidbody rb = GetComponent<Rigidbody>();
