@@ -12,6 +12,7 @@ player.AddComponent<RestartOnCollision>();
 
 foreach (string arg in args)
 {
+    Input.keyBefore = Input.keyHeld;
     Input.keyHeld = Enum.TryParse(arg, out KeyCode key) ? key : null;
     player.SendMessage("FixedUpdate");
     if (arg == "hit")

@@ -7,9 +7,8 @@ public partial class RestartButton : MonoBehaviour
 
     void Update()
     {
-        // GetKey is true every frame the key is held, so the scene reloads again on each frame
-        // until release.
-        if (Input.GetKey(keyRestart))
+        // Once a press, not every frame held.
+        if (Input.GetKeyDown(keyRestart))
         {
             SceneManager.LoadScene(SceneManager.GetActiveScene().name);
         }

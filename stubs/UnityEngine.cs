@@ -37,8 +37,9 @@ namespace UnityEngine
 
     public static class Input
     {
-        public static KeyCode? keyHeld;
+        public static KeyCode? keyHeld, keyBefore;
         public static bool GetKey(KeyCode key) { return keyHeld == key; }
+        public static bool GetKeyDown(KeyCode key) { return GetKey(key) && keyBefore != key; }
     }
 }
 
